@@ -94,7 +94,7 @@ namespace ASP {
         }
         protected new Manage.Web.global_asax ApplicationInstance {
             get {
-                return ((Manage.Web.global_asax)(base.ApplicationInstance));
+                return ((Manage.Web.global_asax)(Context.ApplicationInstance));
             }
         }
         public override void Execute() {

@@ -1,0 +1,1 @@
+<%@ Application Inherits="Manage.Web.global_asax" Language="C#" %>

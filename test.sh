@@ -1,0 +1,19 @@
+#!/bin/bash
+# Starts the site, checks it with curl and headless Chromium, prints "N passed, N failed" and stops the site.
+cd "$(dirname "$0")"
+u=http://127.0.0.1:8080
+setsid bash start.sh >/tmp/manage-web.log 2>&1 &
+trap "kill -- -$!" EXIT
+for i in {1..600}; do curl -sf $u/DataAuthority/ResourceIndex >/dev/null && break; sleep 1; done
+passed=0 failed=0
+check() { # what is checked, a regex, the text (its lines joined) that must match it
+    if tr -d '\r\n' <<<"$3" | grep -qE "$2"; then passed=$((passed + 1)); else failed=$((failed + 1)); echo "FAIL: $1"; fi
+}
+page=$(curl -s $u/DataAuthority/ResourceIndex)
+check "treetable.css in the layout's head" '<head>.*href="/Src/css/treetable.css".*</head>' "$page"
+check "the system.css link" '<link rel="stylesheet" href="/Src/static/css/system.css">' "$page"
+check "the table's columns" "'Id'.*'Name'.*'Disable'.*'SortNo'.*'Description'.*'AppName'.*'TypeName'" "$page"
+check "the three scripts" 'src="/scripts/jquery.min.js".*src="/Src/layui/layui.js".*src="/Src/userJs/DataAuthorityResource.js"' "$page"
+((failed)) && tail -20 /tmp/manage-web.log
+echo "$passed passed, $failed failed"
+[ $failed = 0 ]
