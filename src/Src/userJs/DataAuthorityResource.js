@@ -1,0 +1,3 @@
+layui.use('table', function () {
+    layui.table.reload('mainList', { url: '/DataAuthority/ResourceList' });
+});
