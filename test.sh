@@ -16,7 +16,7 @@ check "the table's columns" "'Id'.*'Name'.*'Disable'.*'SortNo'.*'Description'.*'
 check "the three scripts" 'src="/scripts/jquery.min.js".*src="/Src/layui/layui.js".*src="/Src/userJs/DataAuthorityResource.js"' "$page"
 check "the list's second page of one" '^\{"code":0,"msg":"","count":3,"data":\[\{"Id":"res.order.export"[^{}]*\}\]\}$' \
     "$(curl -s "$u/DataAuthority/ResourceList?page=2&limit=1")"
-check "the rows and their badges in the table body" '<tbody>.*查看订单.*正常.*导出订单.*已禁用.*编辑用户.*正常.*</tbody>' \
+check "the rows with their badges, and the pager" '<tbody>.*查看订单.*正常.*导出订单.*已禁用.*编辑用户.*正常.*</tbody>.*共 3 条' \
     "$(chromium --headless --no-sandbox --disable-gpu --disable-background-networking --virtual-time-budget=10000 --dump-dom $u/DataAuthority/ResourceIndex 2>/dev/null)"
 ((failed)) && tail -20 /tmp/manage-web.log
 echo "$passed passed, $failed failed"
