@@ -18,6 +18,10 @@ check "the list's second page of one" '^\{"code":0,"msg":"","count":3,"data":\[\
     "$(curl -s "$u/DataAuthority/ResourceList?page=2&limit=1")"
 check "the rows with their badges, and the pager" '<tbody>.*查看订单.*正常.*导出订单.*已禁用.*编辑用户.*正常.*</tbody>.*共 3 条' \
     "$(chromium --headless --no-sandbox --disable-gpu --disable-background-networking --virtual-time-budget=10000 --dump-dom $u/DataAuthority/ResourceIndex 2>/dev/null)"
+check "ticking a second row clears the first" '^1$' "$(node -e "require('playwright-core').chromium.launch({executablePath: '/usr/bin/chromium'}).then(async b => {
+    const p = await b.newPage(), boxes = p.locator('.layui-table-fixed-l tbody .layui-form-checkbox');
+    await p.goto('$u/DataAuthority/ResourceIndex'); await boxes.nth(0).click(); await boxes.nth(1).click();
+    console.log(await p.locator('.layui-table-fixed-l tbody .layui-form-checked').count()); await b.close(); })")"
 ((failed)) && tail -20 /tmp/manage-web.log
 echo "$passed passed, $failed failed"
 [ $failed = 0 ]

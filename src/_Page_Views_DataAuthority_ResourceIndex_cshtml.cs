@@ -201,10 +201,10 @@ WriteLiteral(" type=\"text/javascript\"");
 
 WriteLiteral(" src=\"/Src/userJs/DataAuthorityResource.js\"");
 
-WriteLiteral("></script>\r\n\r\n\r\n<script>\r\n    jQuery(document).ready(function () {\r\n        jQuery(\"" +
-"input[type=\'checkbox\']\").click(function () {\r\n            if (jQuery(this).attr" +
-"(\"checked\") == true) {\r\n                jQuery(\"#list input[type=\'checkbox\']\").at" +
-"tr(\"checked\", false);\r\n                jQuery(this).attr(\"checked\", true);\r\n       " +
+WriteLiteral("></script>\r\n\r\n\r\n<script>\r\n    jQuery(document).ready(function () {\r\n        jQuery(document).on(\"click\", \"" +
+"input[type=\'checkbox\']\", function () {\r\n            if (jQuery(this).prop" +
+"(\"checked\") == true) {\r\n                jQuery(\".layui-table-view input[type=\'checkbox\']\").pr" +
+"op(\"checked\", false);\r\n                jQuery(this).prop(\"checked\", true);\r\n       " +
 "     }\r\n        });\r\n    });\r\n</script>");
 
         }
